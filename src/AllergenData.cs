@@ -57,15 +57,14 @@ public class AllergenData
     /// Returns true when the lowercased word matches a whole entry in any list, for example "Whey"
     /// or "WHEY" against "whey". Matching is by whole string only: "wheyprotein" matches nothing,
     /// and "tree nuts" matches only if the caller passes both words with the space between them. A
-    /// null word throws from ToLower before any list is checked.
+    /// null word throws from ToLowerInvariant before any list is checked.
     /// </summary>
     public bool IsAllergen(string wordVal)
     {
         bool isAllergen = false;
-        // Every list entry is stored in lowercase, so the input is lowered to match. ToLower uses
-        // the current culture, so letters with culture-specific casing can lower differently on
-        // different devices.
-        string retrievedValue = wordVal.ToLower();
+        // Every list entry is stored in lowercase, so the input is lowered to match. ToLowerInvariant
+        // lowers the same on every device, whatever its culture.
+        string retrievedValue = wordVal.ToLowerInvariant();
         // The || operator stops at the first list that matches, so the order of the lists affects
         // only speed, never the result. An empty list just contributes false.
         if ((m_Custom_AllergenList.Contains(retrievedValue) ||
@@ -302,7 +301,7 @@ public class AllergenData
         m_Seafood_AllergenList.Add("crayfish");
         m_Seafood_AllergenList.Add("crawfish");
         // Holds an accented character. It matches only if the recognised text keeps the accent and
-        // ToLower produces the same code point.
+        // ToLowerInvariant produces the same code point.
         m_Seafood_AllergenList.Add("écrevisse");
         m_Seafood_AllergenList.Add("lobster");
         m_Seafood_AllergenList.Add("langouste");

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Xunit;
 
 public class AllergenDataTests
@@ -12,5 +13,20 @@ public class AllergenDataTests
         Assert.True(data.IsAllergen("sulphites"));
         Assert.False(data.IsAllergen("sugar"));
         Assert.False(data.IsAllergen("wheyprotein"));
+    }
+
+    [Fact]
+    public void IsAllergen_MatchesCapitalIUnderTurkishCulture()
+    {
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+        try
+        {
+            Assert.True(new AllergenData().IsAllergen("MILK"));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 }

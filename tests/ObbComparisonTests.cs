@@ -6,9 +6,9 @@ using Xunit;
 
 public class ObbComparisonTests
 {
-    private static WordResult Word(string text, float x, float y)
+    private static WordResult Word(string text, float x, float y, float halfHeight = 8f)
     {
-        return new WordResult(text, new OrientedBoundingBox(new Vector2(x, y), new Vector2(20f, 8f)));
+        return new WordResult(text, new OrientedBoundingBox(new Vector2(x, y), new Vector2(20f, halfHeight)));
     }
 
     [Fact]
@@ -28,5 +28,20 @@ public class ObbComparisonTests
         words.Sort(new ObbComparison());
 
         Assert.Equal(new[] { "Wheat", "flour", "sugar", "milk", "salt" }, words.Select(w => w.Word));
+    }
+
+    [Fact]
+    public void Compare_DoesNotDependOnArgumentOrder()
+    {
+        ObbComparison comparison = new ObbComparison();
+        WordResult word = Word("milk", 50f, 100f);
+        Assert.Equal(0, comparison.Compare(word, word));
+        Assert.Equal(0, comparison.Compare(word, Word("MILK", 50f, 100f)));
+
+        // A tall word and a short word beside it, inside the tall word's extent: one line.
+        WordResult tall = Word("Ingredients", 200f, 100f, 20f);
+        WordResult shortWord = Word("milk", 50f, 112f, 5f);
+        Assert.Equal(-1, comparison.Compare(shortWord, tall));
+        Assert.Equal(1, comparison.Compare(tall, shortWord));
     }
 }
