@@ -67,7 +67,7 @@ public class AllergenData
         string retrievedValue = wordVal.ToLowerInvariant();
         // The || operator stops at the first list that matches, so the order of the lists affects
         // only speed, never the result. An empty list just contributes false.
-        if ((m_Custom_AllergenList.Contains(retrievedValue) ||
+        if (m_Custom_AllergenList.Contains(retrievedValue) ||
             m_Eggs_AllergenList.Contains(retrievedValue) ||
             m_Milk_AllergenList.Contains(retrievedValue) ||
             m_Mustard_AllergenList.Contains(retrievedValue) ||
@@ -77,7 +77,7 @@ public class AllergenData
             m_Soy_AllergenList.Contains(retrievedValue) ||
             m_Sulphites_AllergenList.Contains(retrievedValue) ||
             m_TreeNuts_AllergenList.Contains(retrievedValue) ||
-            m_Wheat_AllergenList.Contains(retrievedValue)) == true)
+            m_Wheat_AllergenList.Contains(retrievedValue))
         {
             isAllergen = true;
         }
