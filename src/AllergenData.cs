@@ -64,20 +64,20 @@ public class AllergenData
         bool isAllergen = false;
         // Every list entry is stored in lowercase, so the input is lowered to match. ToLowerInvariant
         // lowers the same on every device, whatever its culture.
-        string retrievedValue = wordVal.ToLowerInvariant();
+        string loweredWord = wordVal.ToLowerInvariant();
         // The || operator stops at the first list that matches, so the order of the lists affects
         // only speed, never the result. An empty list just contributes false.
-        if (m_Custom_AllergenList.Contains(retrievedValue) ||
-            m_Eggs_AllergenList.Contains(retrievedValue) ||
-            m_Milk_AllergenList.Contains(retrievedValue) ||
-            m_Mustard_AllergenList.Contains(retrievedValue) ||
-            m_Peanuts_AllergenList.Contains(retrievedValue) ||
-            m_Seafood_AllergenList.Contains(retrievedValue) ||
-            m_Sesame_AllergenList.Contains(retrievedValue) ||
-            m_Soy_AllergenList.Contains(retrievedValue) ||
-            m_Sulphites_AllergenList.Contains(retrievedValue) ||
-            m_TreeNuts_AllergenList.Contains(retrievedValue) ||
-            m_Wheat_AllergenList.Contains(retrievedValue))
+        if (m_Custom_AllergenList.Contains(loweredWord) ||
+            m_Eggs_AllergenList.Contains(loweredWord) ||
+            m_Milk_AllergenList.Contains(loweredWord) ||
+            m_Mustard_AllergenList.Contains(loweredWord) ||
+            m_Peanuts_AllergenList.Contains(loweredWord) ||
+            m_Seafood_AllergenList.Contains(loweredWord) ||
+            m_Sesame_AllergenList.Contains(loweredWord) ||
+            m_Soy_AllergenList.Contains(loweredWord) ||
+            m_Sulphites_AllergenList.Contains(loweredWord) ||
+            m_TreeNuts_AllergenList.Contains(loweredWord) ||
+            m_Wheat_AllergenList.Contains(loweredWord))
         {
             isAllergen = true;
         }
